@@ -29,8 +29,7 @@ namespace cusaddcus_
 			try
 			{
 				// Null means no control is supplied by this hook for the given id.
-				IControl IControlRuntime = null;
-				return IControlRuntime;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -52,8 +51,7 @@ namespace cusaddcus_
 			try
 			{
 				// An empty string is returned for every link, data item and instance.
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -111,8 +109,7 @@ namespace cusaddcus_
 			try
 			{
 				// Null means no global variable is supplied for the given name.
-				IGlobalVariable IGlobalVariableRuntime = null;
-				return IGlobalVariableRuntime;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -653,8 +650,7 @@ namespace cusaddcus_
 			{
 
 				// Null means no control is supplied by this hook.
-				IControl IControlRuntime = null;
-				return IControlRuntime;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -667,8 +663,7 @@ namespace cusaddcus_
 			try
 			{
 
-				IControl IControlRuntime = null;
-				return IControlRuntime;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -682,8 +677,7 @@ namespace cusaddcus_
 			try
 			{
 
-				IControl IControlRuntime = null;
-				return IControlRuntime;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -696,8 +690,7 @@ namespace cusaddcus_
 			try
 			{
 
-				IControl IControlRuntime = null;
-				return IControlRuntime;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -711,8 +704,7 @@ namespace cusaddcus_
 			try
 			{
 
-				IControl IControlRuntime = null;
-				return IControlRuntime;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -725,8 +717,7 @@ namespace cusaddcus_
 			try
 			{
 
-				IControl IControlRuntime = null;
-				return IControlRuntime;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -739,8 +730,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -752,8 +742,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -766,8 +755,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -779,8 +767,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -793,8 +780,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -806,8 +792,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -977,8 +962,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				IGlobalVariable IGlobalVariableRuntime = null;
-				return IGlobalVariableRuntime;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -991,8 +975,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				IGlobalVariable IGlobalVariableRuntime = null;
-				return IGlobalVariableRuntime;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1552,8 +1535,7 @@ namespace cusaddcus_
 			try
 			{
 				// Null means no context value is supplied by this hook.
-				object oContextValue = null;
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1565,8 +1547,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				object oContextValue = null;
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1579,8 +1560,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				object oContextValue = null;
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1592,8 +1572,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				object oContextValue = null;
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1606,8 +1585,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				object oContextValue = null;
-				return oContextValue;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -1619,8 +1597,7 @@ namespace cusaddcus_
 		{
 			try
 			{
-				object oContextValue = null;
-				return oContextValue;
+				return null;
 			}
 			catch(Exception e)
 			{
